@@ -1,0 +1,1 @@
+namespace PriroTec.IdentityService.Entity.Feature.AdminUsers;

@@ -1,0 +1,3 @@
+namespace PriroTec.IdentityService.Entity.Contracts;
+
+public sealed record ActorRoleSummary(string Slug, string DisplayName, string Status);

@@ -1,0 +1,8 @@
+namespace PriroTec.IdentityService.Entity.Contracts;
+
+public sealed record ServiceAccountBootstrapResponse(
+    string Outcome,
+    string? PatTokenPlaintext,
+    string KeyId,
+    DateTime? ExpiresAt
+);

@@ -1,0 +1,4 @@
+namespace PriroTec.IdentityService.Entity.Contracts;
+
+/// <summary>Response to invite claim.</summary>
+public sealed record InviteClaimResponse(long UserId);

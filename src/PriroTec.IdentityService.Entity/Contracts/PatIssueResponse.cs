@@ -1,0 +1,8 @@
+using RedWood.Core.Abstractions.Responses;
+
+namespace PriroTec.IdentityService.Entity.Contracts;
+
+public sealed record PatIssueResponse(
+    string Token,
+    string KeyId,
+    DateTime ExpiresAtUtc);

@@ -1,0 +1,7 @@
+namespace PriroTec.IdentityService.Entity.Contracts;
+
+public sealed record ActorRoleCapabilitySummary(
+    string RoleSlug,
+    string ServiceSlug,
+    string ActionSlug,
+    string Status);
