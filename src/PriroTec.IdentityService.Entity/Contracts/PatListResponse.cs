@@ -1,5 +1,4 @@
 using RedWood.Core.Abstractions.Data;
-using RedWood.Core.Abstractions.Responses;
 
 namespace PriroTec.IdentityService.Entity.Contracts;
 

@@ -1,5 +1,3 @@
-using RedWood.Core.Abstractions.Responses;
-
 namespace PriroTec.IdentityService.Entity.Contracts;
 
 /// <summary>
