@@ -12,7 +12,7 @@ namespace PriroTec.IdentityService.Entity.Contracts;
 /// <see cref="ExpiresAt"/> null = expire etmiyor (operator uzun omurlu PAT icin sebep
 /// kaydetmemis); <see cref="LastUsedAt"/> null = en son kullanilmadi.
 /// </para>
-/// Phase-profile PAT axis bilgisi (Faz 4): <see cref="ProfileSlug"/> PAT row'unda override
+/// Phase-profile PAT axis bilgisi: <see cref="ProfileSlug"/> PAT row'unda override
 /// edilmisse o slug'i, <see cref="InheritedProfileSlug"/> ise override yoksa effective
 /// profile graph'tan miras alinan slug'i tasir. Operatorun audit'inde "hangi
 /// PAT hangi phase'in hangi seviyesinden akmis" sorusunu yanitlamasini saglar.

@@ -1,17 +1,16 @@
 namespace PriroTec.IdentityService.Entity.Contracts;
 
 /// <summary>
-/// Learn #0062 / Faz 3 (MASTER-1, karar (3) "Profil-bazli reddetme + hangi eksenden (code+message)")
-/// — read-only admin GET endpoint'i (<c>GET /api/v1/phase-profiles/{slug}/axis-policies</c>).
+/// Read-only admin GET endpoint'i (<c>GET /api/v1/phase-profiles/{slug}/axis-policies</c>).
 /// Operatorun bir profile'in ilgili PAT scope'larina atanmis phase policy iceriklerini
 /// denetlemesi icin kullanilir (inceleme). Access.Data mapping helper
 /// <c>PhaseProfileManagement.MapAxisPolicyToSummary</c> uretir; response DTO olarak
 /// transport "denot" edilmez — Endpoints katmaninda Results.Ok(summaries) ile donulur.
 /// <para>
-/// Faz 3 yapisal decouple kurali: <see cref="MatchKind"/> hizasi semantick olarak kurallar
+/// <see cref="MatchKind"/> hizasi semantick olarak kurallar
 /// SPA'da "case-insensitive hizaliyor" derken gercek eslesmenin Postgres
 /// <c>=</c> operator semantigi uzerinde oldugunu operatora gosterir — explicit
-/// dokumantasyon (Faz 5 ogrenme: enforce semantik casing policy-spesifik edilir).
+/// dokumantasyon (enforce semantik casing policy-spesifik edilir).
 /// </para>
 /// </summary>
 public sealed record PhaseAxisPolicySummary(
